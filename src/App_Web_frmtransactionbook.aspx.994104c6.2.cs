@@ -186,5 +186,133 @@ namespace ASP {
             
             return @__ctrl;
         }
+        
+        private static System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod = __PageInspector_LoadHelper("SetTraceData");
+        
+        private static System.Reflection.MethodInfo __PageInspector_BeginRenderTracingMethod = __PageInspector_LoadHelper("BeginRenderTracing");
+        
+        private static System.Reflection.MethodInfo __PageInspector_EndRenderTracingMethod = __PageInspector_LoadHelper("EndRenderTracing");
+        
+        private void __RenderfrmTransactionBook(System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
+            @__w.Write("\r\n    ");
+            parameterContainer.Controls[0].RenderControl(@__w);
+            @__w.Write("\r\n    ");
+            parameterContainer.Controls[1].RenderControl(@__w);
+            @__w.Write("\r\n    ");
+            parameterContainer.Controls[2].RenderControl(@__w);
+            @__w.Write("\r\n    ");
+            parameterContainer.Controls[3].RenderControl(@__w);
+            @__w.Write("\r\n    <table class=\"tblFilter\">\r\n        <tr>\r\n            <td class=\"lblFld\">");
+            parameterContainer.Controls[4].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td>");
+            parameterContainer.Controls[5].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td class=\"lblFld\">");
+            parameterContainer.Controls[6].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td>");
+            parameterContainer.Controls[7].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td class=\"lblFld\">");
+            parameterContainer.Controls[8].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td>");
+            parameterContainer.Controls[9].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td class=\"lblFld\">");
+            parameterContainer.Controls[10].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td>");
+            parameterContainer.Controls[11].RenderControl(@__w);
+            @__w.Write("</td>\r\n        </tr>\r\n        <tr>\r\n            <td class=\"lblFld\">");
+            parameterContainer.Controls[12].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td>");
+            parameterContainer.Controls[13].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td class=\"lblFld\">");
+            parameterContainer.Controls[14].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td>");
+            parameterContainer.Controls[15].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td class=\"lblFld\">");
+            parameterContainer.Controls[16].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td>");
+            parameterContainer.Controls[17].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td class=\"lblFld\">");
+            parameterContainer.Controls[18].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td>");
+            parameterContainer.Controls[19].RenderControl(@__w);
+            @__w.Write("</td>\r\n        </tr>\r\n        <tr>\r\n            <td class=\"lblFld\">");
+            parameterContainer.Controls[20].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td>");
+            parameterContainer.Controls[21].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td class=\"lblFld\">");
+            parameterContainer.Controls[22].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td>");
+            parameterContainer.Controls[23].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td class=\"lblFld\">");
+            parameterContainer.Controls[24].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td>");
+            parameterContainer.Controls[25].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td class=\"lblFld\">");
+            parameterContainer.Controls[26].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td>");
+            parameterContainer.Controls[27].RenderControl(@__w);
+            @__w.Write("</td>\r\n        </tr>\r\n        <tr>\r\n            <td class=\"lblFld\">");
+            parameterContainer.Controls[28].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td colspan=\"2\">");
+            parameterContainer.Controls[29].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td>");
+            parameterContainer.Controls[30].RenderControl(@__w);
+            @__w.Write("</td>\r\n            <td colspan=\"4\">");
+            parameterContainer.Controls[31].RenderControl(@__w);
+            @__w.Write("</td>\r\n        </tr>\r\n        <tr>\r\n            <td colspan=\"8\" class=\"txtCt\">");
+            parameterContainer.Controls[32].RenderControl(@__w);
+            @__w.Write("\r\n                ");
+            parameterContainer.Controls[33].RenderControl(@__w);
+            @__w.Write("</td>\r\n        </tr>\r\n    </table>\r\n    ");
+            parameterContainer.Controls[34].RenderControl(@__w);
+            @__w.Write("\r\n    <div class=\"txtLf\">");
+            parameterContainer.Controls[35].RenderControl(@__w);
+            @__w.Write("</div>\r\n    <div id=\"divGrid\" class=\"divGrid\">\r\n        ");
+            parameterContainer.Controls[36].RenderControl(@__w);
+            @__w.Write("\r\n        ");
+            parameterContainer.Controls[37].RenderControl(@__w);
+            @__w.Write("\r\n    </div>\r\n    ");
+            parameterContainer.Controls[38].RenderControl(@__w);
+            @__w.Write("\r\n    ");
+            parameterContainer.Controls[39].RenderControl(@__w);
+            @__w.Write("\r\n    ");
+            parameterContainer.Controls[40].RenderControl(@__w);
+            @__w.Write("\r\n    ");
+            parameterContainer.Controls[41].RenderControl(@__w);
+            @__w.Write("\r\n");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(ipo_frmtransactionbook_aspx @__ctrl) {
+            this.InitializeCulture();
+            global::System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control2();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+            global::System.Web.UI.HtmlControls.HtmlHead __ctrl2 = this.__BuildControlHead1();
+            __parser.AddParsedSubObject(__ctrl2);
+            global::System.Web.UI.LiteralControl __ctrl3 = this.__BuildControl__control4();
+            __parser.AddParsedSubObject(__ctrl3);
+            global::System.Web.UI.HtmlControls.HtmlForm __ctrl4 = this.__BuildControlfrmTransactionBook();
+            __parser.AddParsedSubObject(__ctrl4);
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(global::ASP.ipo_frmtransactionbook_aspx.@__stringResource, 0);
+            this.__BuildControlTree(this);
+            this.AddWrappedFileDependencies(global::ASP.ipo_frmtransactionbook_aspx.@__fileDependencies);
+            this.Request.ValidateInput();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override int GetTypeHashCode() {
+            return 1381632164;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override void ProcessRequest(global::System.Web.HttpContext context) {
+            base.ProcessRequest(context);
+        }
     }
 }

@@ -1,3 +1,5 @@
+using FT = LORVETRO;
+
 namespace ASP {
     #line hidden
     

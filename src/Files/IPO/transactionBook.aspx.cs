@@ -296,7 +296,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
     public GenericResponse GetPastPrFutureIPO(string strMode)
     {
         GenericResponse oResponse = new GenericResponse();
-
+        oResponse = IPOCommonMethods.GetIPOCodes(SessionManager.GetLoggedinUser.UserInfo.IPOWEBConString, Convert.ToInt32(ddlOfferType.SelectedValue.ToString()), strMode);
         return oResponse;
     }
 
@@ -392,6 +392,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
     {
         try
         {
+            if (e.Row.RowType != DataControlRowType.DataRow) return;
             //For Price
             if (e.Row.Cells[4].Text.Length > 0)
             {
@@ -1127,9 +1128,10 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
             else
             {
                 bIsManual = false;
-                sFilterClientId = SessionManager.GetLoggedinUser.GroupId;
-                sFilterGroupId = SessionManager.GetLoggedinUser.UserId;
+                sFilterClientId = SessionManager.GetLoggedinUser.UserId;
+                sFilterGroupId = SessionManager.GetLoggedinUser.GroupId;
             }
+            oGenericResponse = IPOTransaction.GetTransactionBook(SessionManager.GetLoggedinUser.UserInfo.IPOWEBConString, sIPOCode, sExchCode, sStatusCode, sStartDate, sEndDate, bIsManual, SessionManager.GetLoggedinUser.UserId, SessionManager.GetLoggedinUser.GroupId, 0, Convert.ToInt32(ddlSubBroker.SelectedValue), sSubBroker, sSubBrokerCode, txtApplnNo.Text.Trim(), sFilterClientId, sFilterGroupId, sFilterClientId != string.Empty, Convert.ToInt32(ddlOfferType.SelectedValue.ToString()), sExportStatus);
 
             if (oGenericResponse.ResponseDataset != null && oGenericResponse.ResponseStatus)
             {
@@ -1324,9 +1326,10 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
             else
             {
                 bIsManual = false;
-                sFilterClientId = SessionManager.GetLoggedinUser.GroupId;
-                sFilterGroupId = SessionManager.GetLoggedinUser.UserId;
+                sFilterClientId = SessionManager.GetLoggedinUser.UserId;
+                sFilterGroupId = SessionManager.GetLoggedinUser.GroupId;
             }
+            oGenericResponse = IPOTransaction.GetTransactionBook(SessionManager.GetLoggedinUser.UserInfo.IPOWEBConString, sIPOCode, sExchCode, sStatusCode, sStartDate, sEndDate, bIsManual, SessionManager.GetLoggedinUser.UserId, SessionManager.GetLoggedinUser.GroupId, 0, Convert.ToInt32(ddlSubBroker.SelectedValue), sSubBroker, sSubBrokerCode, txtApplnNo.Text.Trim(), sFilterClientId, sFilterGroupId, sFilterClientId != string.Empty, Convert.ToInt32(ddlOfferType.SelectedValue.ToString()), sExportStatus);
 
             if (oGenericResponse.ResponseDataset != null && oGenericResponse.ResponseStatus)
             {

@@ -1,0 +1,45 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using LORVETRO.GenericBL;
+
+namespace LORVETRO
+{
+    /// <summary>
+    /// Base of the application's pages: the folders of its scripts, styles and images, the state of the
+    /// signed-in user and the error messages shown to the user.
+    /// </summary>
+    public class BasePage : Page
+    {
+        public static string CSSFolder
+        {
+            get { return ConfigManager.CSS_FOLDER; }
+        }
+
+        public static string JSFolder
+        {
+            get { return ConfigManager.JS_FOLDER; }
+        }
+
+        public static string IMAGESFolder
+        {
+            get { return ConfigManager.IMAGES_FOLDER; }
+        }
+
+        /// <summary>
+        /// True when the signed-in client is inactive: such a client can see its bids but not act on them.
+        /// </summary>
+        public static bool IsInactiveUser
+        {
+            get { return SessionManager.GetLoggedinUser.IsInactive; }
+        }
+
+        /// <summary>
+        /// Shows the message (HTML) to the user when the page loads in the browser.
+        /// </summary>
+        public static void ShowCustomizedErrorMessage(string sMessage, Page oPage, Type oType)
+        {
+            oPage.ClientScript.RegisterStartupScript(oType, "CustomizedErrorMessage", "ShowErrorMessage('" + HttpUtility.JavaScriptStringEncode(sMessage) + "');", true);
+        }
+    }
+}
