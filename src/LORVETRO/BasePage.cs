@@ -35,6 +35,18 @@ namespace LORVETRO
         }
 
         /// <summary>
+        /// Response.End does not always stop the page under Mono: it may only complete the request. A page whose
+        /// response an export has taken over (another content type) is then not rendered after it.
+        /// </summary>
+        protected override void Render(HtmlTextWriter writer)
+        {
+            if (Response.ContentType == "text/html")
+            {
+                base.Render(writer);
+            }
+        }
+
+        /// <summary>
         /// Shows the message (HTML) to the user when the page loads in the browser.
         /// </summary>
         public static void ShowCustomizedErrorMessage(string sMessage, Page oPage, Type oType)

@@ -32,7 +32,13 @@ public partial class UserControls_ClientIdUC : System.Web.UI.UserControl
     public bool Enabled
     {
         get { return txtClientId.Attributes["disabled"] == null; }
-        set { ddlGroupId.Attributes["disabled"] = txtClientId.Attributes["disabled"] = value ? null : "disabled"; }
+        set
+        {
+            foreach (WebControl oControl in new WebControl[] { ddlGroupId, txtClientId })
+            {
+                if (value) oControl.Attributes.Remove("disabled"); else oControl.Attributes["disabled"] = "disabled";
+            }
+        }
     }
 
     public string ClientId
