@@ -18,6 +18,7 @@ install_packages() {
     command -v nginx >/dev/null || missing+=(nginx-light)
     command -v pg_ctlcluster >/dev/null || missing+=(postgresql)
     [ -f /usr/share/javascript/jquery/jquery.js ] || missing+=(libjs-jquery)
+    [ "${1:-}" != test ] || command -v chromium >/dev/null || missing+=(chromium)
     if [ ${#missing[@]} -gt 0 ]; then
         apt-get update -q
         DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${missing[@]}"
@@ -34,6 +35,7 @@ start_database() {
     if ! su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname = '$1'\"" | grep -q 1; then
         su postgres -c "createdb -O ipoweb $1"
         PGPASSWORD=ipoweb psql -q -h localhost -U ipoweb -d "$1" -v ON_ERROR_STOP=1 -f db/ipoweb.sql
+        [ -z "${2:-}" ] || PGPASSWORD=ipoweb psql -q -h localhost -U ipoweb -d "$1" -v ON_ERROR_STOP=1 -f "$2"
     fi
 }
 
@@ -85,13 +87,13 @@ stop_servers() {
 case "${1:-start}" in
     start)
         install_packages
-        start_database "$DB"
+        start_database "$DB" db/example.sql
         build
         serve "$TOP/src" "$PORT"
         echo "http://127.0.0.1:$PORT/IPO/frmTransactionBook.aspx"
         ;;
     test)
-        install_packages
+        install_packages test
         su postgres -c "dropdb --if-exists ${DB}_test" 2>/dev/null || true
         start_database "${DB}_test"
         build
@@ -101,7 +103,11 @@ case "${1:-start}" in
         for f in bin JS CSS Images; do ln -s "$TOP/src/$f" "$site/$f"; done
         sed "s/Database=$DB;/Database=${DB}_test;/" src/web.config > "$site/web.config"
         serve "$site" $((PORT + 10))
+        npm ci --prefix tests/browser --no-audit --no-fund
         status=0
+        # the browser test first: it needs the admin, whom the site signs in until the tests below sign in others
+        IPO_TEST_URL="http://127.0.0.1:$((PORT + 10))" IPO_TEST_DB_URL="postgresql://ipoweb:ipoweb@localhost/${DB}_test" \
+            node --test tests/browser/transactionBook.test.js || status=$?
         IPO_TEST_URL="http://127.0.0.1:$((PORT + 10))" IPO_TEST_SITE="$site" \
             IPO_TEST_DB="Host=localhost;Database=${DB}_test;Username=ipoweb;Password=ipoweb" \
             dotnet test tests/IPOTransactionBook.Tests -nologo || status=$?
