@@ -74,7 +74,12 @@ CONF
     setsid fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:127.0.0.1:$((port + 1)) \
         > "$run/fastcgi.log" 2>&1 < /dev/null & echo $! > "$run/fastcgi.pid"
     nginx -c "$run/nginx.conf"
-    until curl -sf -o /dev/null "http://127.0.0.1:$port/IPO/frmTransactionBook.aspx"; do sleep 1; done
+    for _ in $(seq 120); do
+        curl -sf -o /dev/null "http://127.0.0.1:$port/IPO/frmTransactionBook.aspx" && return
+        sleep 1
+    done
+    echo "the page did not start: see $run/fastcgi.log" >&2
+    return 1
 }
 
 stop_servers() {
