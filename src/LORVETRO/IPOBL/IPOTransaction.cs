@@ -27,11 +27,13 @@ namespace LORVETRO.IPOBL
 
         private const string sPaymentMode = "CASE b.npaymentmode WHEN 1 THEN 'Payment Gateway' WHEN 2 THEN 'Cheque' WHEN 3 THEN 'ASBA' ELSE '' END AS \"Payment Mode\"";
 
+        private const string sPrice = "to_char(b.nprice / 100.0, 'FM999999990.00') AS \"Price\"";
+
         private const string sAmount = "to_char(b.nquantity * b.nprice / 100.0, 'FM999999999990.00') AS \"Amount\"";
 
         private const string sFormPrintColumns = "b.napplicationno AS \"Application No\", b.sipocode AS \"IPO Code\", o.siponame AS \"Offer Name\", COALESCE(e.sexchangename, '') AS \"Exchange\", "
             + "b.sclientid AS \"Client Id\", b.sgroupid AS \"Group Id\", c.sclientname AS \"Client Name\", c.span AS \"PAN\", c.sdpid AS \"DP ID\", c.sbeneficiaryid AS \"Beneficiary Id\", "
-            + "c.sclienttypecode AS \"Category\", b.nquantity AS \"Quantity\", to_char(b.nprice / 100.0, 'FM999999990.00') AS \"Price\", " + sAmount + ", " + sPaymentMode + ", "
+            + "c.sclienttypecode AS \"Category\", b.nquantity AS \"Quantity\", " + sPrice + ", " + sAmount + ", " + sPaymentMode + ", "
             + "b.schequeno AS \"Cheque No\", b.sbankname AS \"Bank Name\", b.sasbaaccountnumber AS \"ASBA Account Number\", b.sbidid AS \"Bid Id\"";
 
         private const string sChequeColumns = "b.napplicationno AS \"Application No\", b.sipocode AS \"IPO Code\", b.sclientid AS \"Client Id\", c.sclientname AS \"Client Name\", "
@@ -39,7 +41,7 @@ namespace LORVETRO.IPOBL
             + "to_char(b.dtbiddate, 'DD-Mon-YYYY') AS \"Bid Date\"";
 
         private const string sBidDetailsColumns = "b.napplicationno AS \"Application No\", b.sipocode AS \"IPO Code\", COALESCE(e.sexchangename, '') AS \"Exchange\", b.sbidid AS \"Bid Id\", "
-            + "b.sclientid AS \"Client Id\", b.sgroupid AS \"Group Id\", b.nquantity AS \"Quantity\", to_char(b.nprice / 100.0, 'FM999999990.00') AS \"Price\", " + sAmount + ", "
+            + "b.sclientid AS \"Client Id\", b.sgroupid AS \"Group Id\", b.nquantity AS \"Quantity\", " + sPrice + ", " + sAmount + ", "
             + "s.sbidstatus AS \"Bid Status\", CASE b.sbidexportflag WHEN 'Y' THEN 'Exported' ELSE 'UnExported' END AS \"Export Status\", "
             + "to_char(b.dtbiddate, 'DD-Mon-YYYY HH24:MI:SS') AS \"Bid Date\"";
 
