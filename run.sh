@@ -4,12 +4,11 @@
 #                       serves the site (src/) with mono-fastcgi-server4 behind nginx on 127.0.0.1, prints the URL
 #   bash run.sh test    the same on a test database and a copy of the site, then runs the tests
 #   bash run.sh stop    stops the servers that start or test left running
-# PORT (8080; the test uses PORT+10) and DB (ipoweb; the test uses ipoweb_test) may be set in the environment.
+# PORT (8080; the test uses PORT+10) may be set in the environment; start uses the database ipoweb, test ipoweb_test.
 set -euo pipefail
 cd "$(dirname "$0")"
 TOP=$(pwd)
 PORT=${PORT:-8080}
-DB=${DB:-ipoweb}
 
 install_packages() {
     local missing=()
@@ -92,29 +91,29 @@ stop_servers() {
 case "${1:-start}" in
     start)
         install_packages
-        start_database "$DB" db/example.sql
+        start_database ipoweb db/example.sql
         build
         serve "$TOP/src" "$PORT"
         echo "http://127.0.0.1:$PORT/IPO/frmTransactionBook.aspx"
         ;;
     test)
         install_packages test
-        su postgres -c "dropdb --if-exists ${DB}_test" 2>/dev/null || true
-        start_database "${DB}_test"
+        su postgres -c "dropdb --if-exists ipoweb_test" 2>/dev/null || true
+        start_database ipoweb_test
         build
         # the test site: the built site with its own web.config, which the tests rewrite to sign in other users
         site=/tmp/ipo-transaction-book-site
         rm -rf "$site" && mkdir -p "$site"
         for f in bin JS CSS Images; do ln -s "$TOP/src/$f" "$site/$f"; done
-        sed "s/Database=$DB;/Database=${DB}_test;/" src/web.config > "$site/web.config"
+        sed "s/Database=ipoweb;/Database=ipoweb_test;/" src/web.config > "$site/web.config"
         serve "$site" $((PORT + 10))
         npm ci --prefix tests/browser --no-audit --no-fund
         status=0
         # the browser test first: it needs the admin, whom the site signs in until the tests below sign in others
-        IPO_TEST_URL="http://127.0.0.1:$((PORT + 10))" IPO_TEST_DB_URL="postgresql://ipoweb:ipoweb@localhost/${DB}_test" \
+        IPO_TEST_URL="http://127.0.0.1:$((PORT + 10))" IPO_TEST_DB_URL="postgresql://ipoweb:ipoweb@localhost/ipoweb_test" \
             node --test tests/browser/transactionBook.test.js || status=$?
         IPO_TEST_URL="http://127.0.0.1:$((PORT + 10))" IPO_TEST_SITE="$site" \
-            IPO_TEST_DB="Host=localhost;Database=${DB}_test;Username=ipoweb;Password=ipoweb" \
+            IPO_TEST_DB="Host=localhost;Database=ipoweb_test;Username=ipoweb;Password=ipoweb" \
             dotnet test tests/IPOTransactionBook.Tests -nologo || status=$?
         stop_servers $((PORT + 10))
         exit $status
