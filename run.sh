@@ -27,6 +27,8 @@ install_packages() {
 start_database() {
     local cluster
     cluster=$(pg_lsclusters -h | head -n 1 | awk '{print $1, $2}')
+    # a server killed with its machine leaves its socket lock, whose PID may since be another process's: the start would refuse it
+    pg_ctlcluster $cluster status >/dev/null || rm -f /var/run/postgresql/.s.PGSQL.*.lock
     pg_ctlcluster $cluster start 2>/dev/null || true
     until pg_isready -q -h localhost; do sleep 1; done
     su postgres -c "psql -tAc \"SELECT 1 FROM pg_roles WHERE rolname = 'ipoweb'\"" | grep -q 1 \
