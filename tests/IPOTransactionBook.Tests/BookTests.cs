@@ -246,7 +246,7 @@ namespace IPOTransactionBook.Tests
         public void RowLinksOpenTheBidItsHistoryOrItsRTALink()
         {
             Reset();
-            Offer("ACME", 1, sRTALink: "rta.example.in/acme");
+            Offer("ACME", 1, sRTALink: "rta.example.in/o''neil");
             Offer("BETA", 2);
             Client("HO", "C1");
             Bid("ACME", 1, "C1", "REJ", sColumns: ", nrevisionno", sValues: ", 1");
@@ -257,7 +257,7 @@ namespace IPOTransactionBook.Tests
             Assert.Equal("/IPO/frmBidTransactionNew.aspx?IPOCode=ACME&ApplicationNo=1&BidMode=2&Revision=Y&BidStatus=REJ&OfferType=1", oPage.Post(oPage.Link("lnkModify", 1)).Location);
             Assert.Equal("/IPO/frmBidTransactionNew.aspx?IPOCode=BETA&ApplicationNo=2&BidMode=2&Revision=N&BidStatus=P&OfferType=2", oPage.Post(oPage.Link("lnkModify", 0)).Location);
             Assert.Equal("/IPO/frmOrderBookHistory.aspx?IPOCode=ACME&ApplicationNo=1", oPage.Post(oPage.Link("lnkHistory", 1)).Location);
-            Assert.Contains("window.open('http://rta.example.in/acme')", oPage.Post(oPage.Link("lnkRTA", 1)).Html);
+            Assert.Contains(@"window.open('http://rta.example.in/o\u0027neil')", oPage.Post(oPage.Link("lnkRTA", 1)).Html);
             Assert.Contains("alert('RTA Link not available')", oPage.Post(oPage.Link("lnkRTA", 0)).Html);
             AssertNoErrorLogged();
         }

@@ -1010,7 +1010,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
             {
                 if (sRTALink != "")
                 {
-                    ClientScript.RegisterClientScriptBlock(typeof(Page), "", "<script language = javascript>window.open('" + sRTALink + "');</script>");
+                    ClientScript.RegisterClientScriptBlock(typeof(Page), "", "<script language = javascript>window.open('" + HttpUtility.JavaScriptStringEncode(sRTALink) + "');</script>");
                 }
                 else
                 {
