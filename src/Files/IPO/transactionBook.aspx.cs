@@ -1457,6 +1457,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
+            args.IsValid = false;
             ErrorLog.WriteLog("frmIPOList.aspx", "cvIPOTransaction_ServerValidate", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
