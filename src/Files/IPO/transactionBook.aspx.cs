@@ -2078,7 +2078,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
             sFileName = "BidDetailsExportCSV_" + System.DateTime.Now.Day.ToString("00") + System.DateTime.Now.Month.ToString("00") + "_" + System.DateTime.Now.Hour.ToString("00") + System.DateTime.Now.Minute.ToString("00") + ".csv";
         }
 
-        string sCompleteFilePath = sFilePath + "\\" + sFileName;
+        string sCompleteFilePath = sFilePath + "\\" + Guid.NewGuid().ToString("N") + "_" + sFileName;
         hidFileName.Value = sFileName;
         hidPath.Value = sCompleteFilePath;
 
