@@ -880,8 +880,7 @@ this.__BuildControl__control56(@__ctrl.ItemStyle);
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control61() {
         global::System.Web.UI.LiteralControl @__ctrl;
-        @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                <headerstyle cssclass=\"txtCt\" />\r\n                 " +
-                "               <itemstyle horizontalalign=\"Center\" />\r\n                            ");
+        @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                            ");
 
         #line 901 "C:\TestProjects\WorkingVersion\Web\Application\IPO\frmTransactionBook.aspx"
 @__ctrl.TemplateControl = (global::System.Web.UI.TemplateControl)(this);
@@ -929,6 +928,8 @@ this.__BuildControl__control56(@__ctrl.ItemStyle);
         
         #line 877 "C:\TestProjects\WorkingVersion\Web\Application\IPO\frmTransactionBook.aspx"
         @__ctrl.HeaderText = "Application No";
+        @__ctrl.HeaderStyle.CssClass = "txtCt";
+        @__ctrl.ItemStyle.HorizontalAlign = global::System.Web.UI.WebControls.HorizontalAlign.Center;
         return @__ctrl;
         }
         #pragma warning restore 1998

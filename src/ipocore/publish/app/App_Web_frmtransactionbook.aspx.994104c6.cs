@@ -1186,7 +1186,7 @@ __ctrl.CausesValidation = false;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control153() {
-            global::System.Web.UI.LiteralControl __ctrl = new System.Web.UI.LiteralControl("\r\n                                <headerstyle cssclass=\"txtCt\" />\r\n                                <itemstyle horizontalalign=\"Center\" />\r\n                            ");
+            global::System.Web.UI.LiteralControl __ctrl = new System.Web.UI.LiteralControl("\r\n                            ");
 
 #line 157 "html/IPO/frmTransactionBook.aspx"
 __ctrl.TemplateControl = this;
@@ -1243,6 +1243,8 @@ __ctrl = new System.Web.UI.WebControls.TemplateField();
 #line hidden
 #line 147 "html/IPO/frmTransactionBook.aspx"
 ((System.Web.UI.WebControls.TemplateField)__ctrl).HeaderText = "RTA Link";
+((System.Web.UI.WebControls.TemplateField)__ctrl).HeaderStyle.CssClass = "txtCt";
+((System.Web.UI.WebControls.TemplateField)__ctrl).ItemStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
 
 #line default
 #line hidden
