@@ -1,9 +1,9 @@
 namespace ASP {
     /// <summary>
-    /// ipo_frmtransactionbook_aspx 的类
+    /// ipo_frmtransactionbook_aspx class.
     /// </summary>
     /// <remarks>
-    /// 此类的派生类的自动生成的部分。
+    /// Auto-generated class.
     /// </remarks>
     public partial class ipo_frmtransactionbook_aspx : global::IPO_frmTransactionBook, global::System.Web.IHttpHandler {
         
