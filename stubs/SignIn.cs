@@ -4,7 +4,7 @@
 using System;
 using System.Configuration;
 
-namespace LORVETRO
+namespace FT
 {
     public static class SignIn
     {

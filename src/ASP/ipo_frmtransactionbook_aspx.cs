@@ -1,5 +1,3 @@
-using FT = LORVETRO;
-
 namespace ASP {
     #line hidden
     

@@ -2,14 +2,14 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using LORVETRO.IPOBL;
+using FT.IPOBL;
 using System.Data;
-using LORVETRO.GenericBL;
+using FT.GenericBL;
 using System.IO;
 using System.Xml;
-using LORVETRO;
+using FT;
 
-public partial class IPO_frmTransactionBook : LORVETRO.BasePage
+public partial class IPO_frmTransactionBook : FT.BasePage
 {
 
     /// <summary>
@@ -81,7 +81,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
                 txtEndDate.TodayDate = "Y";
                 BindExportFormats();
 
-                if (LORVETRO.GenericBL.ConfigManager.IPO_EXPORTS_FORMAT == "ON")
+                if (FT.GenericBL.ConfigManager.IPO_EXPORTS_FORMAT == "ON")
                 {
                     ddlExportFormats.Enabled = true;
                 }
@@ -96,7 +96,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
                 if (Request.QueryString["sIPOCode"] != null)
                     ddlIPOCode.SelectedValue = Request.QueryString["sIPOCode"].ToString();
 
-                if (LORVETRO.GenericBL.GenericConfigManager.IsAdminUser)
+                if (FT.GenericBL.GenericConfigManager.IsAdminUser)
                 {
                     SetACLRestrictions();
                     ClientIdSearchUC.BindGroupId();
@@ -144,7 +144,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "Page_Load", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "Page_Load", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -162,7 +162,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            LORVETRO.GenericBL.ErrorLog.WriteLog("frmTransactionBook.aspx.cs", "BindExportFormats", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            FT.GenericBL.ErrorLog.WriteLog("frmTransactionBook.aspx.cs", "BindExportFormats", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -179,7 +179,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            LORVETRO.GenericBL.ErrorLog.WriteLog("frmTransactionBook.aspx.cs", "BindOffers", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            FT.GenericBL.ErrorLog.WriteLog("frmTransactionBook.aspx.cs", "BindOffers", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -289,7 +289,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "BindIPOCodes", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "BindIPOCodes", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -328,7 +328,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "BindExchange", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "BindExchange", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
 
         }
     }
@@ -384,7 +384,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "BindStatus", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "BindStatus", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -424,7 +424,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "grdTransactionBook_RowDataBound", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "grdTransactionBook_RowDataBound", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -640,7 +640,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
                 if (e.Row.Cells[iColIndex_BidStatus].Text.ToString().Trim() == "P")
                 {
                     e.Row.Cells[iColIndex_BidStatus].Text = "Pending";
-                    if (LORVETRO.GenericBL.GenericConfigManager.IsAdminUser == true)
+                    if (FT.GenericBL.GenericConfigManager.IsAdminUser == true)
                     {
                         if (IsAdmin == false)
                         {
@@ -656,7 +656,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
                 if (e.Row.Cells[iColIndex_BidStatus].Text.ToString().Trim() == "M")
                 {
                     e.Row.Cells[iColIndex_BidStatus].Text = "Modified";
-                    if (LORVETRO.GenericBL.GenericConfigManager.IsAdminUser == true)
+                    if (FT.GenericBL.GenericConfigManager.IsAdminUser == true)
                     {
                         if (IsSEBIUser == false)
                         {
@@ -672,7 +672,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
                 if (e.Row.Cells[iColIndex_BidStatus].Text.ToString().Trim() == "CF")
                 {
                     e.Row.Cells[iColIndex_BidStatus].Text = "Confirmed";
-                    if (LORVETRO.GenericBL.GenericConfigManager.IsAdminUser == true)
+                    if (FT.GenericBL.GenericConfigManager.IsAdminUser == true)
                     {
                         if (IsSEBIUser == false)
                         {
@@ -784,7 +784,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
 
 
                 /*Disable links for inactive clients*/
-                if ((LORVETRO.GenericBL.GenericConfigManager.IsAdminUser == false) && (IsInactiveUser == true))
+                if ((FT.GenericBL.GenericConfigManager.IsAdminUser == false) && (IsInactiveUser == true))
                 {
                     lnkBtnModifyOrder.Enabled = false;
                     chkBoxCancelOrder.Enabled = false;
@@ -801,7 +801,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
                 DateTime iEndDate1 = Convert.ToDateTime(Convert.ToString(dr["EndDate"]));
 
 
-                if (LORVETRO.GenericBL.GenericConfigManager.IsAdminUser)
+                if (FT.GenericBL.GenericConfigManager.IsAdminUser)
                 {
                     if (iEndDate1.Date < System.DateTime.Now.Date)
                     {
@@ -929,7 +929,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            LORVETRO.GenericBL.ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "grdTransactionBook_RowDataBound", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            FT.GenericBL.ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "grdTransactionBook_RowDataBound", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -1020,7 +1020,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmIPOList.aspx", "grdTransactionBook_RowCommand", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmIPOList.aspx", "grdTransactionBook_RowCommand", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -1045,7 +1045,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmIPOList.aspx", "grdTransactionBook_RowCreated", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmIPOList.aspx", "grdTransactionBook_RowCreated", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -1064,7 +1064,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmIPOList.aspx", "grdTransactionBook_PageIndexChanging", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmIPOList.aspx", "grdTransactionBook_PageIndexChanging", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -1142,7 +1142,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmIPOList.aspx", "BindOrderBook", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmIPOList.aspx", "BindOrderBook", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -1264,7 +1264,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            LORVETRO.GenericBL.ErrorLog.WriteLog("frmTransactionBook.aspx.cs", "ExportFormatFiltering", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            FT.GenericBL.ErrorLog.WriteLog("frmTransactionBook.aspx.cs", "ExportFormatFiltering", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
     private void BindOrderBook()
@@ -1335,7 +1335,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
             {
                 if (oGenericResponse.ResponseDataset.Tables[0].Rows.Count > 0)
                 {
-                    if (LORVETRO.GenericBL.GenericConfigManager.IsAdminUser == true)
+                    if (FT.GenericBL.GenericConfigManager.IsAdminUser == true)
                     {
                         btnCancel.Enabled = true;
                         divExport.Style.Add("display", "block");
@@ -1377,7 +1377,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmIPOList.aspx", "BindOrderBook", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmIPOList.aspx", "BindOrderBook", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -1395,13 +1395,13 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
             string sCancelXml = string.Empty;
 
             sCancelXml = CreateCancelIPOXML();
-            Transaction.CancelTransaction(LORVETRO.GenericBL.GenericConfigManager.IsAdminUser, sCancelXml, SessionManager.GetLoggedinUser.UserInfo.IPOWEBConString, SessionManager.GetLoggedinUser.UserId, SessionManager.GetLoggedinUser.GroupId);
+            Transaction.CancelTransaction(FT.GenericBL.GenericConfigManager.IsAdminUser, sCancelXml, SessionManager.GetLoggedinUser.UserInfo.IPOWEBConString, SessionManager.GetLoggedinUser.UserId, SessionManager.GetLoggedinUser.GroupId);
             BindOrderBook();
 
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmIPOList.aspx", "btnCancel_Click", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmIPOList.aspx", "btnCancel_Click", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -1458,7 +1458,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         catch (Exception ex)
         {
             args.IsValid = false;
-            ErrorLog.WriteLog("frmIPOList.aspx", "cvIPOTransaction_ServerValidate", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmIPOList.aspx", "cvIPOTransaction_ServerValidate", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -1499,7 +1499,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            LORVETRO.GenericBL.ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "btnExport_Click", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            FT.GenericBL.ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "btnExport_Click", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -1561,7 +1561,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
 
         catch (Exception ex)
         {
-            LORVETRO.GenericBL.ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "imgDefaultExport_Click", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            FT.GenericBL.ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "imgDefaultExport_Click", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -1611,7 +1611,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
 
         catch (Exception ex)
         {
-            LORVETRO.GenericBL.ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "imgACKExport_Click", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            FT.GenericBL.ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "imgACKExport_Click", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
 
     }
@@ -1703,7 +1703,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            LORVETRO.GenericBL.ErrorLog.WriteLog("frmTransactionBook.aspx", "imgCSVPrint_Click", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            FT.GenericBL.ErrorLog.WriteLog("frmTransactionBook.aspx", "imgCSVPrint_Click", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
     protected void imgChequeExport_Click(object sender, ImageClickEventArgs e)
@@ -1795,7 +1795,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
 
         catch (Exception ex)
         {
-            LORVETRO.GenericBL.ErrorLog.WriteLog("frmTransactionBook.aspx", "imgChequeExport_Click", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            FT.GenericBL.ErrorLog.WriteLog("frmTransactionBook.aspx", "imgChequeExport_Click", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -1888,7 +1888,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
 
         catch (Exception ex)
         {
-            LORVETRO.GenericBL.ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "imgBidDetailsExport_Click", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            FT.GenericBL.ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "imgBidDetailsExport_Click", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -1929,7 +1929,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "CreateExchangeXML", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "CreateExchangeXML", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
 
         return sXml;
@@ -1971,7 +1971,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "CreateElementXML", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "CreateElementXML", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
         return strXMLString;
     }
@@ -2017,7 +2017,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "btnClear_Click", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmIPOTransactionBook.aspx", "btnClear_Click", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 
@@ -2137,7 +2137,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmATransactionBook.aspx", "ddlOfferStatus_SelectedIndexChanged", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmATransactionBook.aspx", "ddlOfferStatus_SelectedIndexChanged", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
     //Modify the Export Drop down list based on the OFS selection 
@@ -2203,7 +2203,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmATransactionBook.aspx", "ddlOfferType_SelectedIndexChanged", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmATransactionBook.aspx", "ddlOfferType_SelectedIndexChanged", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
     protected void ddlStatus_SelectedIndexChanged(object sender, EventArgs e)
@@ -2214,7 +2214,7 @@ public partial class IPO_frmTransactionBook : LORVETRO.BasePage
         }
         catch (Exception ex)
         {
-            ErrorLog.WriteLog("frmATransactionBook.aspx", "ddlStatus_SelectedIndexChanged", LORVETRO.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
+            ErrorLog.WriteLog("frmATransactionBook.aspx", "ddlStatus_SelectedIndexChanged", FT.GenericBL.GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
     }
 

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
-using LORVETRO;
-using LORVETRO.GenericBL;
+using FT;
+using FT.GenericBL;
 
 /// <summary>
 /// A client id with its group: the groups of the clients to choose from, and the client id to type.

@@ -1,4 +1,4 @@
-using LORVETRO.IPOBL;
+using FT.IPOBL;
 using Xunit;
 using static IPOTransactionBook.Tests.TestSite;
 

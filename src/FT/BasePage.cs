@@ -1,9 +1,9 @@
 using System;
 using System.Web;
 using System.Web.UI;
-using LORVETRO.GenericBL;
+using FT.GenericBL;
 
-namespace LORVETRO
+namespace FT
 {
     /// <summary>
     /// Base of the application's pages: the folders of its scripts, styles and images, the state of the

@@ -1,4 +1,4 @@
-namespace LORVETRO
+namespace FT
 {
     /// <summary>
     /// The signed-in user of this request, as the sign-in put it there.

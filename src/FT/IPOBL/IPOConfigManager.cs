@@ -1,7 +1,7 @@
 using System;
 using System.Configuration;
 
-namespace LORVETRO.IPOBL
+namespace FT.IPOBL
 {
     /// <summary>
     /// The IPO product's settings, from web.config appSettings.

@@ -1,4 +1,4 @@
-namespace LORVETRO.GenericBL
+namespace FT.GenericBL
 {
     /// <summary>
     /// Codes the IPO product stores in its database.

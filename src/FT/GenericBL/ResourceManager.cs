@@ -1,4 +1,4 @@
-namespace LORVETRO.GenericBL
+namespace FT.GenericBL
 {
     /// <summary>
     /// Names shown to the user in the user's culture. The application ships the default culture only, whose

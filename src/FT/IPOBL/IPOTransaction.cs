@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Text;
-using LORVETRO.GenericBL;
+using FT.GenericBL;
 
-namespace LORVETRO.IPOBL
+namespace FT.IPOBL
 {
     /// <summary>
     /// The transaction book: the bids that a set of filters selects, for the page's grids and its CSV exports.

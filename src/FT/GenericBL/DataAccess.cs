@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 using Npgsql;
 
-namespace LORVETRO.GenericBL
+namespace FT.GenericBL
 {
     /// <summary>
     /// Runs the business methods' SQL on the database the connection string names (PostgreSQL).

@@ -1,6 +1,6 @@
 using System.Data;
 
-namespace LORVETRO.GenericBL
+namespace FT.GenericBL
 {
     /// <summary>
     /// The answer of a business method: whether it succeeded, and the data it read.

@@ -1,6 +1,6 @@
 using System.Configuration;
 
-namespace LORVETRO.GenericBL
+namespace FT.GenericBL
 {
     /// <summary>
     /// The application's settings, from web.config appSettings.

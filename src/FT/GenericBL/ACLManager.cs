@@ -1,6 +1,6 @@
 using System;
 
-namespace LORVETRO.GenericBL
+namespace FT.GenericBL
 {
     /// <summary>
     /// The rights (ACLConstants) of the signed-in user.

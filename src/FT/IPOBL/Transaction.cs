@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Xml;
-using LORVETRO.GenericBL;
+using FT.GenericBL;
 
-namespace LORVETRO.IPOBL
+namespace FT.IPOBL
 {
     /// <summary>
     /// Changes to bids.

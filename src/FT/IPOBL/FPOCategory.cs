@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using LORVETRO.GenericBL;
+using FT.GenericBL;
 
-namespace LORVETRO.IPOBL
+namespace FT.IPOBL
 {
     /// <summary>
     /// Rules of an offer's application categories.

@@ -3,7 +3,7 @@ using System.IO;
 using System.Threading;
 using System.Web.Hosting;
 
-namespace LORVETRO.GenericBL
+namespace FT.GenericBL
 {
     /// <summary>
     /// Appends the errors the pages catch to the error log file (ERROR_LOG_FILE, a path under the site).

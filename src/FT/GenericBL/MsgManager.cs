@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace LORVETRO.GenericBL
+namespace FT.GenericBL
 {
     /// <summary>
     /// The application's messages by their codes.

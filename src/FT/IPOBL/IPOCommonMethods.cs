@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using LORVETRO.GenericBL;
+using FT.GenericBL;
 
-namespace LORVETRO.IPOBL
+namespace FT.IPOBL
 {
     /// <summary>
     /// Lists and conversions the IPO pages share.
