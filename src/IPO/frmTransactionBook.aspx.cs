@@ -436,9 +436,9 @@ public partial class IPO_frmTransactionBook : FT.BasePage
     /// <param name="e"></param>
     protected void grdTransactionBook_RowDataBound(object sender, GridViewRowEventArgs e)
     {
-        double placeHolderPrice;
-        double placeHolderBestBidAmount;
-        double placeHolderMarginAmount;
+        double dPrice;
+        double dBestBidAmount;
+        double dMarginAmount;
 
         System.Data.DataRow dr;
 
@@ -447,7 +447,7 @@ public partial class IPO_frmTransactionBook : FT.BasePage
             if (e.Row.RowType != DataControlRowType.Pager && e.Row.RowType != DataControlRowType.EmptyDataRow)
             {
                 //Hide Data Bound Fields
-                e.Row.Cells[3].Style.Add("display", "none");
+                e.Row.Cells[iColIndex_ApplicationNo].Style.Add("display", "none");
                 e.Row.Cells[iColIndex_EndDate].Style.Add("display", "none");
                 e.Row.Cells[iColIndex_BidExportFlag].Style.Add("display", "none");
                 e.Row.Cells[iColIndex_BidConfirmFlag].Style.Add("display", "none");
@@ -549,11 +549,11 @@ public partial class IPO_frmTransactionBook : FT.BasePage
 
                 /*Change Polarised values to user comprehensible values*/
                 /*Offer Type*/
-                if (e.Row.Cells[iColIndex_OfferType].Text.Trim() == "1")
+                if (e.Row.Cells[iColIndex_OfferType].Text.Trim() == ((int)ProductConstants.BidTypes.IPO).ToString())
                 {
                     e.Row.Cells[iColIndex_OfferType].Text = "IPO";
                 }
-                else if (e.Row.Cells[iColIndex_OfferType].Text.Trim() == "2")
+                else if (e.Row.Cells[iColIndex_OfferType].Text.Trim() == ((int)ProductConstants.BidTypes.FPO).ToString())
                 {
                     e.Row.Cells[iColIndex_OfferType].Text = "FPO";
                 }
@@ -585,24 +585,24 @@ public partial class IPO_frmTransactionBook : FT.BasePage
                 if (e.Row.Cells[iColIndex_Price].Text.Length > 0)
                 {
 
-                    placeHolderPrice = (Convert.ToDouble(e.Row.Cells[iColIndex_Price].Text) / 100);
-                    e.Row.Cells[iColIndex_Price].Text = placeHolderPrice.ToString("0.00");
+                    dPrice = (Convert.ToDouble(e.Row.Cells[iColIndex_Price].Text) / 100);
+                    e.Row.Cells[iColIndex_Price].Text = dPrice.ToString("0.00");
                 }
 
                 /* Tap out for Best Bid */
                 if (e.Row.Cells[iColIndex_BestBidAmt].Text.Length > 0)
                 {
 
-                    placeHolderBestBidAmount = (Convert.ToDouble(e.Row.Cells[iColIndex_BestBidAmt].Text) / 100);
-                    e.Row.Cells[iColIndex_BestBidAmt].Text = placeHolderBestBidAmount.ToString("0.00");
+                    dBestBidAmount = (Convert.ToDouble(e.Row.Cells[iColIndex_BestBidAmt].Text) / 100);
+                    e.Row.Cells[iColIndex_BestBidAmt].Text = dBestBidAmount.ToString("0.00");
                 }
 
                 /* Tap out for Margin Amount */
                 if (e.Row.Cells[iColIndex_MarginAmt].Text.Length > 0)
                 {
 
-                    placeHolderMarginAmount = (Convert.ToDouble(e.Row.Cells[iColIndex_MarginAmt].Text) / 100);
-                    e.Row.Cells[iColIndex_MarginAmt].Text = placeHolderMarginAmount.ToString("0.00");
+                    dMarginAmount = (Convert.ToDouble(e.Row.Cells[iColIndex_MarginAmt].Text) / 100);
+                    e.Row.Cells[iColIndex_MarginAmt].Text = dMarginAmount.ToString("0.00");
                 }
 
                 /*Payment Mode*/
@@ -798,12 +798,12 @@ public partial class IPO_frmTransactionBook : FT.BasePage
                 /*By overriding all the previous settings*/
                 string sIsExternalBid = e.Row.Cells[iColIndex_ExternalApplication].Text.ToString().ToLower();
 
-                DateTime iEndDate1 = Convert.ToDateTime(Convert.ToString(dr["EndDate"]));
+                DateTime dtEndDate = Convert.ToDateTime(Convert.ToString(dr["EndDate"]));
 
 
                 if (FT.GenericBL.GenericConfigManager.IsAdminUser)
                 {
-                    if (iEndDate1.Date < System.DateTime.Now.Date)
+                    if (dtEndDate.Date < System.DateTime.Now.Date)
                     {
 
                         /*Enable modify link for PI Modification Request*/
@@ -814,7 +814,7 @@ public partial class IPO_frmTransactionBook : FT.BasePage
                         }
                         else if ((e.Row.Cells[iColIndex_BidStatus].Text.ToString().Trim() == "PI Modification Request") || (e.Row.Cells[iColIndex_BidStatus].Text.ToString().Trim() == "Post Issues Rejection"))
                         {
-                            if ((e.Row.Cells[iColIndex_BidExportFlag].Text.ToString().Trim() == "Y") || (iEndDate1.AddDays(IPOConfigManager.IPO_PIMODIFICATION_ALLOWED_DAYS).Date < System.DateTime.Now.Date) || (CheckACLForPIModification() == false))
+                            if ((e.Row.Cells[iColIndex_BidExportFlag].Text.ToString().Trim() == "Y") || (dtEndDate.AddDays(IPOConfigManager.IPO_PIMODIFICATION_ALLOWED_DAYS).Date < System.DateTime.Now.Date) || (CheckACLForPIModification() == false))
                             {
                                 lnkBtnModifyOrder.Enabled = false;
                                 chkBoxCancelOrder.Enabled = false;
@@ -843,12 +843,12 @@ public partial class IPO_frmTransactionBook : FT.BasePage
 
                         int iHours = dtConfigureTime.Hour * iAddSubtract;
                         int iMinutes = dtConfigureTime.Minute * iAddSubtract;
-                        iEndDate1 = iEndDate1.AddHours(iHours);
-                        iEndDate1 = iEndDate1.AddMinutes(iMinutes);
+                        dtEndDate = dtEndDate.AddHours(iHours);
+                        dtEndDate = dtEndDate.AddMinutes(iMinutes);
                     }
 
 
-                    if ((iEndDate1 < System.DateTime.Now) || (sIsExternalBid == "true"))
+                    if ((dtEndDate < System.DateTime.Now) || (sIsExternalBid == "true"))
                     {
                         lnkBtnModifyOrder.Enabled = false;
                         chkBoxCancelOrder.Enabled = false;
@@ -866,8 +866,8 @@ public partial class IPO_frmTransactionBook : FT.BasePage
 
                 if (e.Row.Cells[iColIndex_OfferType].Text == "OFS")
                 {
-                    if ((e.Row.Cells[16].Text.ToString().Trim() == "Rejected") || (e.Row.Cells[16].Text.ToString().Trim() == "Confirmed")
-                    || (e.Row.Cells[16].Text.ToString().Trim() == "Modified"))
+                    if ((e.Row.Cells[iColIndex_BidStatus].Text.ToString().Trim() == "Rejected") || (e.Row.Cells[iColIndex_BidStatus].Text.ToString().Trim() == "Confirmed")
+                    || (e.Row.Cells[iColIndex_BidStatus].Text.ToString().Trim() == "Modified"))
                     {
 
                         if (e.Row.Cells[iColIndex_nBidModifyFlag].Text == "1")
@@ -881,8 +881,8 @@ public partial class IPO_frmTransactionBook : FT.BasePage
 
                     if (e.Row.Cells[iColIndex_nBidCancellation].Text == "1")
                     {
-                        if ((e.Row.Cells[16].Text.ToString().Trim() == "Rejected") || (e.Row.Cells[16].Text.ToString().Trim() == "Confirmed")
-                            || (e.Row.Cells[16].Text.ToString().Trim() == "Modified"))
+                        if ((e.Row.Cells[iColIndex_BidStatus].Text.ToString().Trim() == "Rejected") || (e.Row.Cells[iColIndex_BidStatus].Text.ToString().Trim() == "Confirmed")
+                            || (e.Row.Cells[iColIndex_BidStatus].Text.ToString().Trim() == "Modified"))
                         {
                             if (chkBoxCancelOrder.Enabled == true)
                                 chkBoxCancelOrder.Enabled = false;
@@ -899,7 +899,7 @@ public partial class IPO_frmTransactionBook : FT.BasePage
                     string sBufferTime = IPOConfigManager.OFS_BUFFER_TIME;
                     if (sBufferTime.Length != 0)
                     {
-                        if (iEndDate1.AddMinutes(-System.Convert.ToDouble(sBufferTime)) < System.DateTime.Now)
+                        if (dtEndDate.AddMinutes(-System.Convert.ToDouble(sBufferTime)) < System.DateTime.Now)
                         {
 
                             if ((e.Row.Cells[iColIndex_BidStatus].Text.ToString().Trim() == "Rejected") || (e.Row.Cells[iColIndex_BidStatus].Text.ToString().Trim() == "Confirmed")
@@ -1509,10 +1509,10 @@ public partial class IPO_frmTransactionBook : FT.BasePage
         {
             grdTransactionBook.AllowPaging = false;
             BindOrderBook();
-            grdTransactionBook.Columns[0].Visible = false;
-            grdTransactionBook.Columns[1].Visible = false;
-            grdTransactionBook.Columns[2].Visible = false;
-            grdTransactionBook.Columns[4].Visible = false;
+            grdTransactionBook.Columns[iColIndex_ChkCanel].Visible = false;
+            grdTransactionBook.Columns[iColIndex_LnkModify].Visible = false;
+            grdTransactionBook.Columns[iColIndex_LnkHistory].Visible = false;
+            grdTransactionBook.Columns[iColIndex_LnkApplicationNo].Visible = false;
             grdTransactionBook.Columns[iColIndex_EndDate].Visible = false;
             grdTransactionBook.Columns[iColIndex_BidExportFlag].Visible = false;
             grdTransactionBook.Columns[iColIndex_BidConfirmFlag].Visible = false;
@@ -1911,14 +1911,14 @@ public partial class IPO_frmTransactionBook : FT.BasePage
 
             foreach (GridViewRow row in grdTransactionBook.Rows)
             {
-                CheckBox chkCancel = (CheckBox)row.Cells[0].FindControl("chkCancel");
+                CheckBox chkCancel = (CheckBox)row.Cells[iColIndex_ChkCanel].FindControl("chkCancel");
                 if (chkCancel.Checked)
                 {
                     DataRow dr;
 
                     dr = dtExchange.NewRow();
-                    dr["nApplicationNo"] = row.Cells[3].Text.ToString();
-                    dr["sIPOCode"] = row.Cells[7].Text.ToString();
+                    dr["nApplicationNo"] = row.Cells[iColIndex_ApplicationNo].Text.ToString();
+                    dr["sIPOCode"] = row.Cells[iColIndex_IPOCode].Text.ToString();
                     dtExchange.Rows.Add(dr);
                 }
             }
@@ -2147,7 +2147,7 @@ public partial class IPO_frmTransactionBook : FT.BasePage
         {
             int iOfferType = Convert.ToInt32(ddlOfferType.SelectedValue.ToString());
             BindIPOCodes(iOfferType);
-            if (ddlOfferType.SelectedValue == "3")
+            if (ddlOfferType.SelectedValue == ((int)ProductConstants.BidTypes.OFS).ToString())
             {
                 ddlStatus.Items.Remove(ddlStatus.Items.FindByValue("PIR"));
                 chkManual.Enabled = false;
